@@ -1,0 +1,53 @@
+using System.ComponentModel;
+
+namespace TeraTermMacroCreator.exClass
+{
+    /// <summary>
+    /// 文字列
+    /// Oniguruma の正規表現 を はじめとする様々なパターンマッチを行い、一致した部分を抽出する。
+    /// </summary>
+    public class RegularExpression : Object2
+    {
+        /// <summary>
+        /// 変数名
+        /// </summary>
+        [Description("捜索対象の変数もしくは文字列を設定します。")]
+        public string Valiable { get; set; }
+
+        /// <summary>
+        /// 正規表現
+        /// </summary>
+        [Description("Oniguruma の正規表現 が使用できる。")]
+        public string Pattern { get; set; }
+
+        /// <summary>
+        /// 初期化
+        /// </summary>
+        public RegularExpression()
+        {
+            Valiable = "";
+            Pattern = "";
+        }
+
+        /// <summary>
+        /// コマンドにして返す
+        /// </summary>
+        /// <returns></returns>
+        public override string ToString()
+        {
+            // Both fields are required; either one empty yields the warning and Checked false.
+            if (Valiable != "" && Pattern != "")
+            {
+                Checked = true;
+                // Only the target is wrapped in quotes, so it is always passed as a literal
+                // string; Pattern goes out unquoted.
+                return string.Format("strmatch '{0}' {1}\r\n", Valiable, Pattern);
+            }
+            else
+            {
+                Checked = false;
+                return "正規表現の変数かパターンが未入力です。\r\n";
+            }
+        }
+    }
+}
