@@ -39,9 +39,9 @@ namespace TeraTermMacroCreator.exClass
             if (Valiable != "" && Pattern != "")
             {
                 Checked = true;
-                // Only the target is wrapped in quotes, so it is always passed as a literal
-                // string; Pattern goes out unquoted.
-                return string.Format("strmatch '{0}' {1}\r\n", Valiable, Pattern);
+                // The target goes out unquoted, so it is a variable name or a quoted string;
+                // Pattern is wrapped in quotes and passed as the regular expression.
+                return string.Format("strmatch {0} '{1}'\r\n", Valiable, Pattern);
             }
             else
             {

@@ -47,10 +47,11 @@ namespace TeraTermMacroCreator.exClass
             // Length is ushort, so this is true only at zero.
             if (Length <= 0) return "抜き出す文字数が0文字です。\r\n";
             else if (Valiable1.Length < Start) return "抜き出し位置が文字数を超えています。\r\n";
-            else if (Valiable1 != "" && Valiable2 != "")
+            else if (Start > 0 && Valiable1 != "" && Valiable2 != "")
             {
                 Checked = true;
-                // Output order is source, start, length, destination, e.g. "strcopy 'abc' 1 2 s".
+                // Start counts from 1. Output order is source, start, length, destination,
+                // e.g. "strcopy 'abc' 1 2 s".
                 return string.Format("strcopy '{0}' {1} {2} {3}\r\n", Valiable1, Start, Length, Valiable2);
             }
             return "文字列コピーの値が不正です。\r\n";

@@ -54,6 +54,11 @@ namespace TeraTermMacroCreator.Tests
             step.Valiable2 = "";
             Assert.Equal("文字列コピーの値が不正です。\r\n", step.ToString());
             Assert.False(step.Checked);
+
+            // Start counts from 1, so the default 0 is not a valid position.
+            var defaultStart = new StrCopy { Valiable1 = "abc", Valiable2 = "s" };
+            Assert.Equal("文字列コピーの値が不正です。\r\n", defaultStart.ToString());
+            Assert.False(defaultStart.Checked);
         }
 
         [Fact]
@@ -71,8 +76,8 @@ namespace TeraTermMacroCreator.Tests
         [Fact]
         public void RegularExpressionNeedsBothTargetAndPattern()
         {
-            var step = new RegularExpression { Valiable = "abc", Pattern = "b+" };
-            Assert.Equal("strmatch 'abc' b+\r\n", step.ToString());
+            var step = new RegularExpression { Valiable = "line", Pattern = "b+" };
+            Assert.Equal("strmatch line 'b+'\r\n", step.ToString());
             Assert.True(step.Checked);
 
             step.Pattern = "";
