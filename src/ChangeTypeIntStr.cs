@@ -5,7 +5,7 @@ namespace TeraTermMacroCreator.exClass
     /// <summary>
     /// 文字列から数値へ
     /// </summary>
-    public class ChangeTypeIntStr : Object2
+    public class ChangeTypeIntStr : MacroStep
     {
         /// <summary>
         /// 変数名
@@ -47,7 +47,7 @@ namespace TeraTermMacroCreator.exClass
     /// <summary>
     /// 数値から文字列
     /// </summary>
-    public class ChangeTypeStrInt : Object2
+    public class ChangeTypeStrInt : MacroStep
     {
         /// <summary>
         /// 変数名

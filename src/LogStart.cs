@@ -8,7 +8,7 @@ namespace TeraTermMacroCreator.exClass
     /// 動作履歴
     /// セッションログファイルを開く
     /// </summary>
-    public class LogStart : Object2
+    public class LogStart : MacroStep
     {
         /// <summary>
         /// ファイル名

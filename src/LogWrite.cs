@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace TeraTermMacroCreator.exClass
 {
-    public class LogWrite : Object2
+    public class LogWrite : MacroStep
     {
         /// <summary>
         /// 行追加

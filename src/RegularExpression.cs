@@ -6,7 +6,7 @@ namespace TeraTermMacroCreator.exClass
     /// 文字列
     /// Oniguruma の正規表現 を はじめとする様々なパターンマッチを行い、一致した部分を抽出する。
     /// </summary>
-    public class RegularExpression : Object2
+    public class RegularExpression : MacroStep
     {
         /// <summary>
         /// 変数名

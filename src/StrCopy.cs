@@ -6,7 +6,7 @@ namespace TeraTermMacroCreator.exClass
     /// 文字列コピー
     /// 変数の値を元にして、新しい変数に文字を加えたりして、新たに値を代入できる
     /// </summary>
-    public class StrCopy : Object2
+    public class StrCopy : MacroStep
     {
         /// <summary>
         /// コピー元となる文字列

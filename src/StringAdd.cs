@@ -5,7 +5,7 @@ namespace TeraTermMacroCreator.exClass
     /// <summary>
     /// Only the variable name is required; an empty Value still yields a strconcat line.
     /// </summary>
-    public class StringAdd : Object2
+    public class StringAdd : MacroStep
     {
         /// <summary>
         /// 格納する変数

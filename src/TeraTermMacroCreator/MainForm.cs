@@ -33,7 +33,7 @@ namespace TeraTermMacroCreator
         /// <returns></returns>
         private string BuildMacro()
         {
-            string macro = string.Concat(listBoxSteps.Items.Cast<Object2>());
+            string macro = string.Concat(listBoxSteps.Items.Cast<MacroStep>());
             textBoxMacro.Text = macro;
             return macro;
         }
@@ -57,7 +57,7 @@ namespace TeraTermMacroCreator
         private void buttonSave_Click(object sender, EventArgs e)
         {
             string macro = BuildMacro();
-            if (listBoxSteps.Items.Cast<Object2>().Any(step => !step.Checked))
+            if (listBoxSteps.Items.Cast<MacroStep>().Any(step => !step.Checked))
             {
                 MessageBox.Show("未完成の手順があるため保存できません。", Text);
                 return;
